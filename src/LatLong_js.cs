@@ -4,6 +4,9 @@
     [Serializable()]
     public partial class LatLong_js : MonoBehaviour
     {
+        public float mylatitude, mylongitude, myradius;
+        public Transform myobject;
+
         public LatLong_js()
         {
             myradius = 5;
