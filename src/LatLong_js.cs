@@ -16,7 +16,7 @@
         /// Converts in place, so the serialized fields are overwritten; a second call would convert
         /// already-converted radians again.
         /// </summary>
-        public override void Start()
+        public void Start()
         {
             mylatitude = 3.1415926F * mylatitude / 180;
             mylongitude = 3.1415926F * mylongitude / 180;
@@ -30,7 +30,7 @@
             this.myobject.position = new Vector3 (xLatitude, zLatitude, yLatitude);
         }
     
-        public override void Main()
+        public void Main()
         {
         
         }

@@ -1,11 +1,7 @@
 // Stand-in for the Unity engine, which is not rebuilt: only the members LatLong_js uses.
 namespace UnityEngine
 {
-    public class MonoBehaviour
-    {
-        public virtual void Start() { }
-        public virtual void Main() { }
-    }
+    public class MonoBehaviour { }
 
     public class Transform
     {
