@@ -23,11 +23,11 @@
             // Subtracting pi/2 makes latitude a polar angle, so latitude 0 lies on the equator:
             // sin(-pi/2) gives -radius along x/z.
             mylatitude -= 1.5707958F;
-            float xLatitude = myradius * Mathf.Sin (mylatitude) * Mathf.Cos (mylongitude);
-            float yLatitude = myradius * Mathf.Sin (mylatitude) * Mathf.Sin (mylongitude);
-            float zLatitude = myradius * Mathf.Cos (mylatitude);
+            float x = myradius * Mathf.Sin (mylatitude) * Mathf.Cos (mylongitude);
+            float y = myradius * Mathf.Sin (mylatitude) * Mathf.Sin (mylongitude);
+            float z = myradius * Mathf.Cos (mylatitude);
             // Swaps y and z so the pole axis becomes Unity's up axis.
-            this.myobject.position = new Vector3 (xLatitude, zLatitude, yLatitude);
+            this.myobject.position = new Vector3 (x, z, y);
         }
     
         public void Main()
